@@ -30,6 +30,7 @@ namespace Model
                 if (_pasterindex != value)
                 {
                     _pasterindex = value;
+                    this.RaisePropertyChanged("PasterIndex");
                 }
             }
         }
