@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
+using Model;
 
 namespace NorroZo.Model
 {
@@ -8,7 +9,7 @@ namespace NorroZo.Model
     /// Analysis row for one question. CompareTo orders by RightRate ascending, so List.Sort puts
     /// the lowest correct-answer rate first.
     /// </summary>
-    public class TSTQuestionAnalysisModel : global::Model.ObservableObject, IComparable<TSTQuestionAnalysisModel>
+    public class TSTQuestionAnalysisModel : ObservableObject, IComparable<TSTQuestionAnalysisModel>
     {
         private string _titleEditId;
         public string TitleEditId
@@ -43,8 +44,8 @@ namespace NorroZo.Model
             }
         }
 
-        private ObservableCollection<global::Model.TSTMultimediaItemModel> _imgs;
-        public ObservableCollection<global::Model.TSTMultimediaItemModel> Images
+        private ObservableCollection<TSTMultimediaItemModel> _imgs;
+        public ObservableCollection<TSTMultimediaItemModel> Images
         {
             get { return _imgs; }
             set
@@ -60,8 +61,8 @@ namespace NorroZo.Model
             }
         }
 
-        private global::Model.TSTMultimediaItemModel _video;
-        public global::Model.TSTMultimediaItemModel Video
+        private TSTMultimediaItemModel _video;
+        public TSTMultimediaItemModel Video
         {
             get { return _video; }
             set
@@ -77,8 +78,8 @@ namespace NorroZo.Model
             }
         }
 
-        private global::Model.TSTMultimediaItemModel _audio;
-        public global::Model.TSTMultimediaItemModel Audio
+        private TSTMultimediaItemModel _audio;
+        public TSTMultimediaItemModel Audio
         {
             get { return _audio; }
             set
@@ -111,8 +112,8 @@ namespace NorroZo.Model
             }
         }
 
-        private global::Model.TSTQuestionModel _parentQuestion;
-        public global::Model.TSTQuestionModel ParentQuestion
+        private TSTQuestionModel _parentQuestion;
+        public TSTQuestionModel ParentQuestion
         {
             get { return _parentQuestion; }
             set
@@ -135,8 +136,8 @@ namespace NorroZo.Model
         /// <summary>
         /// Stays all zero until ParentQuestion is first assigned.
         /// </summary>
-        private System.Windows.Thickness _questionTickness = new Thickness(0,0,0,0);
-        public System.Windows.Thickness QuestionTickness
+        private Thickness _questionTickness = new Thickness(0,0,0,0);
+        public Thickness QuestionTickness
         {
             get { return _questionTickness; }
             set
@@ -146,8 +147,8 @@ namespace NorroZo.Model
             }
         }
 
-        private System.Windows.Thickness _optionsTickness = new Thickness(0,0,0,0);
-        public System.Windows.Thickness OptionsTickness
+        private Thickness _optionsTickness = new Thickness(0,0,0,0);
+        public Thickness OptionsTickness
         {
             get { return _optionsTickness; }
             set
@@ -157,8 +158,8 @@ namespace NorroZo.Model
             }
         }
 
-        private System.Windows.Thickness _videoTickness = new Thickness(0,0,0,0);
-        public System.Windows.Thickness VideoTickness
+        private Thickness _videoTickness = new Thickness(0,0,0,0);
+        public Thickness VideoTickness
         {
             get { return _videoTickness; }
             set
@@ -168,8 +169,8 @@ namespace NorroZo.Model
             }
         }
 
-        private System.Windows.Thickness _imgsTickness = new Thickness(0,0,0,0);
-        public System.Windows.Thickness ImagesTickness
+        private Thickness _imgsTickness = new Thickness(0,0,0,0);
+        public Thickness ImagesTickness
         {
             get { return _imgsTickness; }
             set
@@ -216,8 +217,8 @@ namespace NorroZo.Model
             }
         }
 
-        private ObservableCollection<global::Model.TSTQuestionOptionAnalysisModel> _optionsAnalysis;
-        public ObservableCollection<global::Model.TSTQuestionOptionAnalysisModel> OptionsAnalysis
+        private ObservableCollection<TSTQuestionOptionAnalysisModel> _optionsAnalysis;
+        public ObservableCollection<TSTQuestionOptionAnalysisModel> OptionsAnalysis
         {
             get { return _optionsAnalysis; }
             set
